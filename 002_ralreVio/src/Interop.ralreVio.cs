@@ -1,0 +1,625 @@
+namespace ralreVio
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Event sink registered with the component's connection point; each interface method forwards
+    /// its notification to the matching public delegate field, and a null field means the
+    /// notification is ignored without error.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _ISPApplicationEvents_SinkHelper : _ISPApplicationEvents
+    {
+        /// <summary>
+        /// Each delegate field holds at most one handler, invoked with the event's arguments
+        /// unchanged; assigning null detaches it, and the matching event method then does nothing.
+        /// </summary>
+        public _ISPApplicationEvents_OnCommandEventHandler m_OnCommandDelegate;
+        public _ISPApplicationEvents_OnViewLButtonDownEventHandler m_OnViewLButtonDownDelegate;
+        public _ISPApplicationEvents_OnViewLButtonUpEventHandler m_OnViewLButtonUpDelegate;
+        public _ISPApplicationEvents_OnViewRButtonDownEventHandler m_OnViewRButtonDownDelegate;
+        public _ISPApplicationEvents_OnViewRButtonUpEventHandler m_OnViewRButtonUpDelegate;
+        public _ISPApplicationEvents_OnViewMouseMoveEventHandler m_OnViewMouseMoveDelegate;
+        public _ISPApplicationEvents_OnViewSetCursorEventHandler m_OnViewSetCursorDelegate;
+        public _ISPApplicationEvents_OnViewContextMenuEventHandler m_OnViewContextMenuDelegate;
+        public _ISPApplicationEvents_OnDocumentOpenEventHandler m_OnDocumentOpenDelegate;
+        public _ISPApplicationEvents_OnDocumentChangedEventHandler m_OnDocumentChangedDelegate;
+        public _ISPApplicationEvents_OnDocumentCloseEventHandler m_OnDocumentCloseDelegate;
+        public _ISPApplicationEvents_OnSwitchLanguageEventHandler m_OnSwitchLanguageDelegate;
+        public _ISPApplicationEvents_OnPaneChangedEventHandler m_OnPaneChangedDelegate;
+        public _ISPApplicationEvents_OnPaneCloseEventHandler m_OnPaneCloseDelegate;
+        public _ISPApplicationEvents_OnToolChangedEventHandler m_OnToolChangedDelegate;
+        public _ISPApplicationEvents_OnUpdateUIStateEventHandler m_OnUpdateUIStateDelegate;
+        public _ISPApplicationEvents_OnViewLButtonDblClkEventHandler m_OnViewLButtonDblClkDelegate;
+        public _ISPApplicationEvents_OnViewPaintEventHandler m_OnViewPaintDelegate;
+        public _ISPApplicationEvents_OnViewKeyDownEventHandler m_OnViewKeyDownDelegate;
+        public _ISPApplicationEvents_OnViewCharEventHandler m_OnViewCharDelegate;
+        public _ISPApplicationEvents_OnViewKillFocusEventHandler m_OnViewKillFocusDelegate;
+        public _ISPApplicationEvents_OnDocumentChangingEventHandler m_OnDocumentChangingDelegate;
+        public _ISPApplicationEvents_OnViewKeyUpEventHandler m_OnViewKeyUpDelegate;
+        public _ISPApplicationEvents_OnFieldLButtonDownEventHandler m_OnFieldLButtonDownDelegate;
+        public _ISPApplicationEvents_OnFieldLButtonUpEventHandler m_OnFieldLButtonUpDelegate;
+        public _ISPApplicationEvents_OnAddinEventInvokeEventHandler m_OnAddinEventInvokeDelegate;
+        public _ISPApplicationEvents_OnPageCountChangedEventHandler m_OnPageCountChangedDelegate;
+        public _ISPApplicationEvents_OnAttachmentCountChangedEventHandler m_OnAttachmentCountChangedDelegate;
+        public _ISPApplicationEvents_OnTimeStampEventHandler m_OnTimeStampDelegate;
+        public _ISPApplicationEvents_OnApplicationCreateEventHandler m_OnApplicationCreateDelegate;
+        public _ISPApplicationEvents_OnApplicationDestroyEventHandler m_OnApplicationDestroyDelegate;
+        public _ISPApplicationEvents_OnApplicationSizeEventHandler m_OnApplicationSizeDelegate;
+        public _ISPApplicationEvents_OnToolBarStateChangedEventHandler m_OnToolBarStateChangedDelegate;
+        public _ISPApplicationEvents_OnDocumentBeginPrintEventHandler m_OnDocumentBeginPrintDelegate;
+        public _ISPApplicationEvents_OnDocumentEndPrintEventHandler m_OnDocumentEndPrintDelegate;
+        public _ISPApplicationEvents_OnDocumentBeginPrintPageEventHandler m_OnDocumentBeginPrintPageDelegate;
+        public _ISPApplicationEvents_OnDocumentEndPrintPageEventHandler m_OnDocumentEndPrintPageDelegate;
+        public _ISPApplicationEvents_OnExecuteURIEventHandler m_OnExecuteURIDelegate;
+        public _ISPApplicationEvents_OnFieldJavaScriptActionEventHandler m_OnFieldJavaScriptActionDelegate;
+        public _ISPApplicationEvents_OnPKCS1SignatureEventHandler m_OnPKCS1SignatureDelegate;
+        public _ISPApplicationEvents_OnBookmarkItemSelectedEventHandler m_OnBookmarkItemSelectedDelegate;
+        public _ISPApplicationEvents_OnAnnotAddEventHandler m_OnAnnotAddDelegate;
+        public _ISPApplicationEvents_OnAnnotDelEventHandler m_OnAnnotDelDelegate;
+        public _ISPApplicationEvents_OnAnnotFinishedEventHandler m_OnAnnotFinishedDelegate;
+        public _ISPApplicationEvents_OnSnapShotFinishedEventHandler m_OnSnapShotFinishedDelegate;
+        public _ISPApplicationEvents_OnUIStateChangedEventHandler m_OnUIStateChangedDelegate;
+        public _ISPApplicationEvents_OnDocumentBeforeSaveEventHandler m_OnDocumentBeforeSaveDelegate;
+        public _ISPApplicationEvents_OnDocumentAfterSaveEventHandler m_OnDocumentAfterSaveDelegate;
+        /// <summary>
+        /// Cookie for this sink's connection point registration; it stays 0 until set after
+        /// construction, and the same value has to be used when the sink is detached.
+        /// </summary>
+        public int m_dwCookie;
+
+        public void OnCommand(uint a, uint b)
+        {
+            // The field is read twice, once for the check and once for the call; if another thread
+            // clears it between the two reads, the call throws NullReferenceException.
+            if(this.m_OnCommandDelegate != null)
+            {
+                // Any exception thrown by the handler is not caught here and propagates out of
+                // this method to whoever raised the event.
+                this.m_OnCommandDelegate(a, b);
+                // Nothing follows the if block, so this return has no effect on control flow.
+                return;
+            }
+        }
+
+        /// <summary>
+        /// When no handler is attached, d is left exactly as the caller passed it, so the caller's
+        /// own default stands; a handler that assigns d sends its value back through the ref
+        /// parameter.
+        /// </summary>
+        public void OnViewLButtonDown(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewLButtonDownDelegate != null)
+            {
+                this.m_OnViewLButtonDownDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnViewLButtonUp(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewLButtonUpDelegate != null)
+            {
+                this.m_OnViewLButtonUpDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnViewRButtonDown(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewRButtonDownDelegate != null)
+            {
+                this.m_OnViewRButtonDownDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnViewRButtonUp(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewRButtonUpDelegate != null)
+            {
+                this.m_OnViewRButtonUpDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnViewMouseMove(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewMouseMoveDelegate != null)
+            {
+                this.m_OnViewMouseMoveDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Same pass-through as the button events: d starts as the caller's value and is returned
+        /// unchanged unless the handler writes it.
+        /// </summary>
+        public void OnViewSetCursor(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewSetCursorDelegate != null)
+            {
+                this.m_OnViewSetCursorDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// With no handler, d keeps the value the caller passed in.
+        /// </summary>
+        public void OnViewContextMenu(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewContextMenuDelegate != null)
+            {
+                this.m_OnViewContextMenuDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnDocumentOpen(ISPDocument a)
+        {
+            if(this.m_OnDocumentOpenDelegate != null)
+            {
+                this.m_OnDocumentOpenDelegate(a);
+                return;
+            }
+        }
+
+        public void OnDocumentChanged(ISPDocument a)
+        {
+            if(this.m_OnDocumentChangedDelegate != null)
+            {
+                this.m_OnDocumentChangedDelegate(a);
+                return;
+            }
+        }
+
+        public void OnDocumentClose(ISPDocument a)
+        {
+            if(this.m_OnDocumentCloseDelegate != null)
+            {
+                this.m_OnDocumentCloseDelegate(a);
+                return;
+            }
+        }
+
+        public void OnSwitchLanguage(int a)
+        {
+            if(this.m_OnSwitchLanguageDelegate != null)
+            {
+                this.m_OnSwitchLanguageDelegate(a);
+                return;
+            }
+        }
+
+        public void OnPaneChanged(ISPPane a)
+        {
+            if(this.m_OnPaneChangedDelegate != null)
+            {
+                this.m_OnPaneChangedDelegate(a);
+                return;
+            }
+        }
+
+        public void OnPaneClose(ISPPane a)
+        {
+            if(this.m_OnPaneCloseDelegate != null)
+            {
+                this.m_OnPaneCloseDelegate(a);
+                return;
+            }
+        }
+
+        public void OnToolChanged(uint a, uint b)
+        {
+            if(this.m_OnToolChangedDelegate != null)
+            {
+                this.m_OnToolChangedDelegate(a, b);
+                return;
+            }
+        }
+
+        public void OnUpdateUIState(ISPDocument a)
+        {
+            if(this.m_OnUpdateUIStateDelegate != null)
+            {
+                this.m_OnUpdateUIStateDelegate(a);
+                return;
+            }
+        }
+
+        public void OnViewLButtonDblClk(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewLButtonDblClkDelegate != null)
+            {
+                this.m_OnViewLButtonDblClkDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// d is passed by reference to the handler and returned as the handler leaves it; with no
+        /// handler it is untouched.
+        /// </summary>
+        public void OnViewPaint(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewPaintDelegate != null)
+            {
+                this.m_OnViewPaintDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// The key events forward b and c unchanged; their meaning is fixed by the event's caller,
+        /// not by this class.
+        /// </summary>
+        public void OnViewKeyDown(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewKeyDownDelegate != null)
+            {
+                this.m_OnViewKeyDownDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnViewChar(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewCharDelegate != null)
+            {
+                this.m_OnViewCharDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnViewKillFocus(ISPView a)
+        {
+            if(this.m_OnViewKillFocusDelegate != null)
+            {
+                this.m_OnViewKillFocusDelegate(a);
+                return;
+            }
+        }
+
+        public void OnDocumentChanging(ISPDocument a)
+        {
+            if(this.m_OnDocumentChangingDelegate != null)
+            {
+                this.m_OnDocumentChangingDelegate(a);
+                return;
+            }
+        }
+
+        public void OnViewKeyUp(ISPView a, ulong b, ulong c, ref bool d)
+        {
+            if(this.m_OnViewKeyUpDelegate != null)
+            {
+                this.m_OnViewKeyUpDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// The field events pass their flag as the third argument c rather than as d; it is
+        /// returned to the caller in the same way as the mouse events' flag.
+        /// </summary>
+        public void OnFieldLButtonDown(ISPView a, ISPField b, ref bool c)
+        {
+            if(this.m_OnFieldLButtonDownDelegate != null)
+            {
+                this.m_OnFieldLButtonDownDelegate(a, b, ref c);
+                return;
+            }
+        }
+
+        public void OnFieldLButtonUp(ISPView a, ISPField b, ref bool c)
+        {
+            if(this.m_OnFieldLButtonUpDelegate != null)
+            {
+                this.m_OnFieldLButtonUpDelegate(a, b, ref c);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// a and b are forwarded exactly as received, including null; no check is made on them
+        /// here.
+        /// </summary>
+        public void OnAddinEventInvoke(string a, object b, uint c, uint d)
+        {
+            if(this.m_OnAddinEventInvokeDelegate != null)
+            {
+                this.m_OnAddinEventInvokeDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        public void OnPageCountChanged(ISPDocument a)
+        {
+            if(this.m_OnPageCountChangedDelegate != null)
+            {
+                this.m_OnPageCountChangedDelegate(a);
+                return;
+            }
+        }
+
+        public void OnAttachmentCountChanged(ISPDocument a)
+        {
+            if(this.m_OnAttachmentCountChangedDelegate != null)
+            {
+                this.m_OnAttachmentCountChangedDelegate(a);
+                return;
+            }
+        }
+
+        public void OnTimeStamp(uint a, uint b)
+        {
+            if(this.m_OnTimeStampDelegate != null)
+            {
+                this.m_OnTimeStampDelegate(a, b);
+                return;
+            }
+        }
+
+        public void OnApplicationCreate(SPApplication a)
+        {
+            if(this.m_OnApplicationCreateDelegate != null)
+            {
+                this.m_OnApplicationCreateDelegate(a);
+                return;
+            }
+        }
+
+        public void OnApplicationDestroy(SPApplication a)
+        {
+            if(this.m_OnApplicationDestroyDelegate != null)
+            {
+                this.m_OnApplicationDestroyDelegate(a);
+                return;
+            }
+        }
+
+        public void OnApplicationSize(SPApplication a)
+        {
+            if(this.m_OnApplicationSizeDelegate != null)
+            {
+                this.m_OnApplicationSizeDelegate(a);
+                return;
+            }
+        }
+
+        public void OnToolBarStateChanged(uint a, ISPCommandBar b)
+        {
+            if(this.m_OnToolBarStateChangedDelegate != null)
+            {
+                this.m_OnToolBarStateChangedDelegate(a, b);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// d is returned to the caller as the handler leaves it; with no handler the caller's value
+        /// stands.
+        /// </summary>
+        public void OnDocumentBeginPrint(ISPDocument a, uint b, uint c, ref bool d)
+        {
+            if(this.m_OnDocumentBeginPrintDelegate != null)
+            {
+                this.m_OnDocumentBeginPrintDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Unlike the begin event, the end event takes no ref flag, so a handler has no value to
+        /// hand back.
+        /// </summary>
+        public void OnDocumentEndPrint(ISPDocument a, uint b, uint c)
+        {
+            if(this.m_OnDocumentEndPrintDelegate != null)
+            {
+                this.m_OnDocumentEndPrintDelegate(a, b, c);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Per-page counterpart of the begin event: d is returned as the handler leaves it.
+        /// </summary>
+        public void OnDocumentBeginPrintPage(ISPDocument a, uint b, uint c, ref bool d)
+        {
+            if(this.m_OnDocumentBeginPrintPageDelegate != null)
+            {
+                this.m_OnDocumentBeginPrintPageDelegate(a, b, c, ref d);
+                return;
+            }
+        }
+
+        public void OnDocumentEndPrintPage(ISPDocument a, uint b, uint c)
+        {
+            if(this.m_OnDocumentEndPrintPageDelegate != null)
+            {
+                this.m_OnDocumentEndPrintPageDelegate(a, b, c);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// The string is forwarded as is; nothing here parses or acts on it when no handler is
+        /// attached.
+        /// </summary>
+        public void OnExecuteURI(string a)
+        {
+            if(this.m_OnExecuteURIDelegate != null)
+            {
+                this.m_OnExecuteURIDelegate(a);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// b is forwarded unchanged; this class never evaluates it.
+        /// </summary>
+        public void OnFieldJavaScriptAction(ISPField a, string b, uint c, uint d)
+        {
+            if(this.m_OnFieldJavaScriptActionDelegate != null)
+            {
+                this.m_OnFieldJavaScriptActionDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// All three parameters are ref: a handler can write a, b and c, and those values go back
+        /// to the caller. With no handler, all three stay as the caller passed them.
+        /// </summary>
+        public void OnPKCS1Signature(ref byte a, ref object b, ref bool c)
+        {
+            if(this.m_OnPKCS1SignatureDelegate != null)
+            {
+                this.m_OnPKCS1SignatureDelegate(ref a, ref b, ref c);
+                return;
+            }
+        }
+
+        public void OnBookmarkItemSelected(ISPBookmark a, string b, uint c, uint d)
+        {
+            if(this.m_OnBookmarkItemSelectedDelegate != null)
+            {
+                this.m_OnBookmarkItemSelectedDelegate(a, b, c, d);
+                return;
+            }
+        }
+
+        public void OnAnnotAdd(ISPAnnot a, uint b, uint c)
+        {
+            if(this.m_OnAnnotAddDelegate != null)
+            {
+                this.m_OnAnnotAddDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnAnnotDel(ISPAnnot a, uint b, uint c)
+        {
+            if(this.m_OnAnnotDelDelegate != null)
+            {
+                this.m_OnAnnotDelDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnAnnotFinished(ISPAnnot a, uint b, uint c)
+        {
+            if(this.m_OnAnnotFinishedDelegate != null)
+            {
+                this.m_OnAnnotFinishedDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnSnapShotFinished(ISPView a, uint b, uint c)
+        {
+            if(this.m_OnSnapShotFinishedDelegate != null)
+            {
+                this.m_OnSnapShotFinishedDelegate(a, b, c);
+                return;
+            }
+        }
+
+        public void OnUIStateChanged(uint a)
+        {
+            if(this.m_OnUIStateChangedDelegate != null)
+            {
+                this.m_OnUIStateChangedDelegate(a);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// b is returned to the caller as the handler leaves it; with no handler the caller's value
+        /// is kept.
+        /// </summary>
+        public void OnDocumentBeforeSave(ISPDocument a, ref bool b)
+        {
+            if(this.m_OnDocumentBeforeSaveDelegate != null)
+            {
+                this.m_OnDocumentBeforeSaveDelegate(a, ref b);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// This event has no ref flag, so a handler has no value to hand back.
+        /// </summary>
+        public void OnDocumentAfterSave(ISPDocument a)
+        {
+            if(this.m_OnDocumentAfterSaveDelegate != null)
+            {
+                this.m_OnDocumentAfterSaveDelegate(a);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Internal, so code outside this assembly cannot create a sink; these assignments only
+        /// repeat the CLR's zero/null defaults and leave every event unhandled until a delegate is
+        /// assigned.
+        /// </summary>
+        internal _ISPApplicationEvents_SinkHelper()
+        {
+            // Zero until the sink is registered and this field is set.
+            this.m_dwCookie = 0;
+            this.m_OnCommandDelegate = null;
+            this.m_OnViewLButtonDownDelegate = null;
+            this.m_OnViewLButtonUpDelegate = null;
+            this.m_OnViewRButtonDownDelegate = null;
+            this.m_OnViewRButtonUpDelegate = null;
+            this.m_OnViewMouseMoveDelegate = null;
+            this.m_OnViewSetCursorDelegate = null;
+            this.m_OnViewContextMenuDelegate = null;
+            this.m_OnDocumentOpenDelegate = null;
+            this.m_OnDocumentChangedDelegate = null;
+            this.m_OnDocumentCloseDelegate = null;
+            this.m_OnSwitchLanguageDelegate = null;
+            this.m_OnPaneChangedDelegate = null;
+            this.m_OnPaneCloseDelegate = null;
+            this.m_OnToolChangedDelegate = null;
+            this.m_OnUpdateUIStateDelegate = null;
+            this.m_OnViewLButtonDblClkDelegate = null;
+            this.m_OnViewPaintDelegate = null;
+            this.m_OnViewKeyDownDelegate = null;
+            this.m_OnViewCharDelegate = null;
+            this.m_OnViewKillFocusDelegate = null;
+            this.m_OnDocumentChangingDelegate = null;
+            this.m_OnViewKeyUpDelegate = null;
+            this.m_OnFieldLButtonDownDelegate = null;
+            this.m_OnFieldLButtonUpDelegate = null;
+            this.m_OnAddinEventInvokeDelegate = null;
+            this.m_OnPageCountChangedDelegate = null;
+            this.m_OnAttachmentCountChangedDelegate = null;
+            this.m_OnTimeStampDelegate = null;
+            this.m_OnApplicationCreateDelegate = null;
+            this.m_OnApplicationDestroyDelegate = null;
+            this.m_OnApplicationSizeDelegate = null;
+            this.m_OnToolBarStateChangedDelegate = null;
+            this.m_OnDocumentBeginPrintDelegate = null;
+            this.m_OnDocumentEndPrintDelegate = null;
+            this.m_OnDocumentBeginPrintPageDelegate = null;
+            this.m_OnDocumentEndPrintPageDelegate = null;
+            this.m_OnExecuteURIDelegate = null;
+            this.m_OnFieldJavaScriptActionDelegate = null;
+            this.m_OnPKCS1SignatureDelegate = null;
+            this.m_OnBookmarkItemSelectedDelegate = null;
+            this.m_OnAnnotAddDelegate = null;
+            this.m_OnAnnotDelDelegate = null;
+            this.m_OnAnnotFinishedDelegate = null;
+            this.m_OnSnapShotFinishedDelegate = null;
+            this.m_OnUIStateChangedDelegate = null;
+            this.m_OnDocumentBeforeSaveDelegate = null;
+            this.m_OnDocumentAfterSaveDelegate = null;
+        }
+    }
+}
