@@ -3,6 +3,16 @@ namespace ralreVio {
     
     
     /// <summary>
+    /// Coclass interface of the control: its application interface and its events, under the GUID
+    /// of ISPApplication; new SPApplication() creates SPApplicationClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5CE4C7E1-2E35-48D2-B0AE-54A244CEB44D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SPApplicationClass))]
+    public interface SPApplication : ISPApplication, _ISPApplicationEvents_Event {
+    }
+    
+    /// <summary>
     /// Runtime-callable wrapper for the host application's coclass; the GUID must match the
     /// registered class, or creating it with new fails with a class-not-registered COM error.
     /// </summary>
@@ -13,6 +23,73 @@ namespace ralreVio {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
     public class SPApplicationClass : ISPApplication, SPApplication, _ISPApplicationEvents_Event {
         
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern ISPDocuments Documents {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern string Version {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern ISPCommandBars CommandBars {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern ISPCOMAddins COMAddins {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern ISPImages Images {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern ISPCursors Cursors {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern ISPOptions Options {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern bool FullScreen {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
         /// <summary>
         /// InternalCall with extern and no body means the runtime routes each call through COM to
         /// the native object, so the signature and DispId must match the type library entry exactly
@@ -22,6 +99,14 @@ namespace ralreVio {
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string FindLanguageString([System.Runtime.InteropServices.InAttribute()] int lID, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bDefault);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern ISPTools Tools {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(11)]
@@ -41,9 +126,43 @@ namespace ralreVio {
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public virtual extern void FireAddinEvent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string EventName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pAddin, [System.Runtime.InteropServices.InAttribute()] uint wParam, [System.Runtime.InteropServices.InAttribute()] uint lParam);
         
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern bool Visible {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(14)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public virtual extern int ShowMessage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMsg, [System.Runtime.InteropServices.InAttribute()] int lType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern ISPHttpClient HttpClient {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(16)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern int Window {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(17)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern ISPLicense License {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(18)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// The int return is the native result code, so callers must check it instead of expecting
@@ -61,6 +180,30 @@ namespace ralreVio {
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         public virtual extern int alert([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string szMsg, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object nIcon, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object nType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object cTitle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object oDoc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object oCheckbox);
         
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern ISPFtpClient FtpClient {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(21)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern string TempPath {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(22)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern ISPSystemInfo SystemInfo {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(23)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <summary>
         /// ulState is unsigned, so callers holding signed flag values need an unchecked cast to
         /// pass high bits.
@@ -68,6 +211,141 @@ namespace ralreVio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         public virtual extern void UpdateUIState([System.Runtime.InteropServices.InAttribute()] uint ulState);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern int SaveRight {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(25)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern int PrintRight {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(26)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(26)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        public virtual extern object iWebPDFFun {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(27)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(27)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
+        
+        /// <summary>
+        /// The events of _ISPApplicationEvents_Event; on a COM object the runtime serves them
+        /// through _ISPApplicationEvents_EventProvider.
+        /// </summary>
+        public virtual extern event _ISPApplicationEvents_OnCommandEventHandler OnCommand;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewLButtonDownEventHandler OnViewLButtonDown;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewLButtonUpEventHandler OnViewLButtonUp;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewRButtonDownEventHandler OnViewRButtonDown;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewRButtonUpEventHandler OnViewRButtonUp;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewMouseMoveEventHandler OnViewMouseMove;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewSetCursorEventHandler OnViewSetCursor;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewContextMenuEventHandler OnViewContextMenu;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentOpenEventHandler OnDocumentOpen;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentChangedEventHandler OnDocumentChanged;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentCloseEventHandler OnDocumentClose;
+        
+        public virtual extern event _ISPApplicationEvents_OnSwitchLanguageEventHandler OnSwitchLanguage;
+        
+        public virtual extern event _ISPApplicationEvents_OnPaneChangedEventHandler OnPaneChanged;
+        
+        public virtual extern event _ISPApplicationEvents_OnPaneCloseEventHandler OnPaneClose;
+        
+        public virtual extern event _ISPApplicationEvents_OnToolChangedEventHandler OnToolChanged;
+        
+        public virtual extern event _ISPApplicationEvents_OnUpdateUIStateEventHandler OnUpdateUIState;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewLButtonDblClkEventHandler OnViewLButtonDblClk;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewPaintEventHandler OnViewPaint;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewKeyDownEventHandler OnViewKeyDown;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewCharEventHandler OnViewChar;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewKillFocusEventHandler OnViewKillFocus;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentChangingEventHandler OnDocumentChanging;
+        
+        public virtual extern event _ISPApplicationEvents_OnViewKeyUpEventHandler OnViewKeyUp;
+        
+        public virtual extern event _ISPApplicationEvents_OnFieldLButtonDownEventHandler OnFieldLButtonDown;
+        
+        public virtual extern event _ISPApplicationEvents_OnFieldLButtonUpEventHandler OnFieldLButtonUp;
+        
+        public virtual extern event _ISPApplicationEvents_OnAddinEventInvokeEventHandler OnAddinEventInvoke;
+        
+        public virtual extern event _ISPApplicationEvents_OnPageCountChangedEventHandler OnPageCountChanged;
+        
+        public virtual extern event _ISPApplicationEvents_OnAttachmentCountChangedEventHandler OnAttachmentCountChanged;
+        
+        public virtual extern event _ISPApplicationEvents_OnTimeStampEventHandler OnTimeStamp;
+        
+        public virtual extern event _ISPApplicationEvents_OnApplicationCreateEventHandler OnApplicationCreate;
+        
+        public virtual extern event _ISPApplicationEvents_OnApplicationDestroyEventHandler OnApplicationDestroy;
+        
+        public virtual extern event _ISPApplicationEvents_OnApplicationSizeEventHandler OnApplicationSize;
+        
+        public virtual extern event _ISPApplicationEvents_OnToolBarStateChangedEventHandler OnToolBarStateChanged;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentBeginPrintEventHandler OnDocumentBeginPrint;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentEndPrintEventHandler OnDocumentEndPrint;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentBeginPrintPageEventHandler OnDocumentBeginPrintPage;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentEndPrintPageEventHandler OnDocumentEndPrintPage;
+        
+        public virtual extern event _ISPApplicationEvents_OnExecuteURIEventHandler OnExecuteURI;
+        
+        public virtual extern event _ISPApplicationEvents_OnFieldJavaScriptActionEventHandler OnFieldJavaScriptAction;
+        
+        public virtual extern event _ISPApplicationEvents_OnPKCS1SignatureEventHandler OnPKCS1Signature;
+        
+        public virtual extern event _ISPApplicationEvents_OnBookmarkItemSelectedEventHandler OnBookmarkItemSelected;
+        
+        public virtual extern event _ISPApplicationEvents_OnAnnotAddEventHandler OnAnnotAdd;
+        
+        public virtual extern event _ISPApplicationEvents_OnAnnotDelEventHandler OnAnnotDel;
+        
+        public virtual extern event _ISPApplicationEvents_OnAnnotFinishedEventHandler OnAnnotFinished;
+        
+        public virtual extern event _ISPApplicationEvents_OnSnapShotFinishedEventHandler OnSnapShotFinished;
+        
+        public virtual extern event _ISPApplicationEvents_OnUIStateChangedEventHandler OnUIStateChanged;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentBeforeSaveEventHandler OnDocumentBeforeSave;
+        
+        public virtual extern event _ISPApplicationEvents_OnDocumentAfterSaveEventHandler OnDocumentAfterSave;
     }
     
     /// <summary>
@@ -99,6 +377,12 @@ namespace ralreVio {
         spComboBoxDropDownList = 2,
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9AEA00C9-95C1-4AAB-B031-7624FE5A3BD8")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SPCommandBarButtonClass))]
+    public interface SPCommandBarButton : ISPCommandBarButton {
+    }
+    
     /// <summary>
     /// Button wrapper whose DispIds are large values such as 65541; they come from the type library
     /// and cannot be renumbered.
@@ -116,6 +400,12 @@ namespace ralreVio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(65541)]
         public virtual extern void OnClick();
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("550F4551-C2AE-4C30-88CE-0EE7119C32CE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SPCommandBarComboBoxClass))]
+    public interface SPCommandBarComboBox : ISPCommandBarComboBox {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -192,6 +482,12 @@ namespace ralreVio {
         spSingleDocument = 0,
         
         spMultipleDocuments = 1,
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F6D82B95-0300-4626-86B5-AE815403503D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SPExtensibilityClass))]
+    public interface SPExtensibility : ISPExtensibility {
     }
     
     /// <summary>
@@ -365,6 +661,12 @@ namespace ralreVio {
         spRClosedArrow = 8,
         
         spSlash = 9,
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("11F9B250-4145-4490-BE31-6A09EC2D89B0")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SPOptionExtensibilityClass))]
+    public interface SPOptionExtensibility : ISPOptionExtensibility {
     }
     
     /// <summary>

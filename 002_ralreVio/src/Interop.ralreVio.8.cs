@@ -190,6 +190,65 @@ namespace ralreVio {
     }
     
     /// <summary>
+    /// The managed event side of _ISPApplicationEvents. For a COM object the runtime reads the
+    /// ComEventInterface attribute and creates _ISPApplicationEvents_EventProvider, which advises
+    /// one sink per handler on the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_ISPApplicationEvents), typeof(_ISPApplicationEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisibleAttribute(false)]
+    public interface _ISPApplicationEvents_Event {
+        event _ISPApplicationEvents_OnCommandEventHandler OnCommand;
+        event _ISPApplicationEvents_OnViewLButtonDownEventHandler OnViewLButtonDown;
+        event _ISPApplicationEvents_OnViewLButtonUpEventHandler OnViewLButtonUp;
+        event _ISPApplicationEvents_OnViewRButtonDownEventHandler OnViewRButtonDown;
+        event _ISPApplicationEvents_OnViewRButtonUpEventHandler OnViewRButtonUp;
+        event _ISPApplicationEvents_OnViewMouseMoveEventHandler OnViewMouseMove;
+        event _ISPApplicationEvents_OnViewSetCursorEventHandler OnViewSetCursor;
+        event _ISPApplicationEvents_OnViewContextMenuEventHandler OnViewContextMenu;
+        event _ISPApplicationEvents_OnDocumentOpenEventHandler OnDocumentOpen;
+        event _ISPApplicationEvents_OnDocumentChangedEventHandler OnDocumentChanged;
+        event _ISPApplicationEvents_OnDocumentCloseEventHandler OnDocumentClose;
+        event _ISPApplicationEvents_OnSwitchLanguageEventHandler OnSwitchLanguage;
+        event _ISPApplicationEvents_OnPaneChangedEventHandler OnPaneChanged;
+        event _ISPApplicationEvents_OnPaneCloseEventHandler OnPaneClose;
+        event _ISPApplicationEvents_OnToolChangedEventHandler OnToolChanged;
+        event _ISPApplicationEvents_OnUpdateUIStateEventHandler OnUpdateUIState;
+        event _ISPApplicationEvents_OnViewLButtonDblClkEventHandler OnViewLButtonDblClk;
+        event _ISPApplicationEvents_OnViewPaintEventHandler OnViewPaint;
+        event _ISPApplicationEvents_OnViewKeyDownEventHandler OnViewKeyDown;
+        event _ISPApplicationEvents_OnViewCharEventHandler OnViewChar;
+        event _ISPApplicationEvents_OnViewKillFocusEventHandler OnViewKillFocus;
+        event _ISPApplicationEvents_OnDocumentChangingEventHandler OnDocumentChanging;
+        event _ISPApplicationEvents_OnViewKeyUpEventHandler OnViewKeyUp;
+        event _ISPApplicationEvents_OnFieldLButtonDownEventHandler OnFieldLButtonDown;
+        event _ISPApplicationEvents_OnFieldLButtonUpEventHandler OnFieldLButtonUp;
+        event _ISPApplicationEvents_OnAddinEventInvokeEventHandler OnAddinEventInvoke;
+        event _ISPApplicationEvents_OnPageCountChangedEventHandler OnPageCountChanged;
+        event _ISPApplicationEvents_OnAttachmentCountChangedEventHandler OnAttachmentCountChanged;
+        event _ISPApplicationEvents_OnTimeStampEventHandler OnTimeStamp;
+        event _ISPApplicationEvents_OnApplicationCreateEventHandler OnApplicationCreate;
+        event _ISPApplicationEvents_OnApplicationDestroyEventHandler OnApplicationDestroy;
+        event _ISPApplicationEvents_OnApplicationSizeEventHandler OnApplicationSize;
+        event _ISPApplicationEvents_OnToolBarStateChangedEventHandler OnToolBarStateChanged;
+        event _ISPApplicationEvents_OnDocumentBeginPrintEventHandler OnDocumentBeginPrint;
+        event _ISPApplicationEvents_OnDocumentEndPrintEventHandler OnDocumentEndPrint;
+        event _ISPApplicationEvents_OnDocumentBeginPrintPageEventHandler OnDocumentBeginPrintPage;
+        event _ISPApplicationEvents_OnDocumentEndPrintPageEventHandler OnDocumentEndPrintPage;
+        event _ISPApplicationEvents_OnExecuteURIEventHandler OnExecuteURI;
+        event _ISPApplicationEvents_OnFieldJavaScriptActionEventHandler OnFieldJavaScriptAction;
+        event _ISPApplicationEvents_OnPKCS1SignatureEventHandler OnPKCS1Signature;
+        event _ISPApplicationEvents_OnBookmarkItemSelectedEventHandler OnBookmarkItemSelected;
+        event _ISPApplicationEvents_OnAnnotAddEventHandler OnAnnotAdd;
+        event _ISPApplicationEvents_OnAnnotDelEventHandler OnAnnotDel;
+        event _ISPApplicationEvents_OnAnnotFinishedEventHandler OnAnnotFinished;
+        event _ISPApplicationEvents_OnSnapShotFinishedEventHandler OnSnapShotFinished;
+        event _ISPApplicationEvents_OnUIStateChangedEventHandler OnUIStateChanged;
+        event _ISPApplicationEvents_OnDocumentBeforeSaveEventHandler OnDocumentBeforeSave;
+        event _ISPApplicationEvents_OnDocumentAfterSaveEventHandler OnDocumentAfterSave;
+    }
+    
+    /// <summary>
     /// These delegates are hidden from COM and exist only for managed subscribers. Each one repeats
     /// the parameter list and marshalling of the interface method it is named after. If one of them
     /// diverges from its method, a handler of that type no longer fits the callback it is meant
@@ -246,4 +305,60 @@ namespace ralreVio {
     public delegate void _ISPApplicationEvents_OnDocumentEndPrintPageEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPDocument Doc, [In] uint wParam, [In] uint lParam);
     [ComVisibleAttribute(false)]
     public delegate void _ISPApplicationEvents_OnDocumentOpenEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPDocument Doc);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnExecuteURIEventHandler([In, MarshalAs(UnmanagedType.BStr)] string szURI);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnFieldJavaScriptActionEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPField Field, [In, MarshalAs(UnmanagedType.BStr)] string szJS, [In] uint wParam, [In] uint lParam);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnFieldLButtonDownEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In, MarshalAs(UnmanagedType.Interface)] ISPField Field, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnFieldLButtonUpEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In, MarshalAs(UnmanagedType.Interface)] ISPField Field, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnPKCS1SignatureEventHandler([In] ref System.Byte pParam, [In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object vSignResult, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnPageCountChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPDocument Doc);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnPaneChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPPane Pane);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnPaneCloseEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPPane Pane);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnSnapShotFinishedEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView pView, [In] uint wParam, [In] uint lParam);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnSwitchLanguageEventHandler([In] int Lcid);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnTimeStampEventHandler([In] uint ulEventID, [In] uint ulStatus);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnToolBarStateChangedEventHandler([In] uint ulID, [In, MarshalAs(UnmanagedType.Interface)] ISPCommandBar pBar);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnToolChangedEventHandler([In] uint ulPrev, [In] uint ulNext);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnUIStateChangedEventHandler([In] uint ulState);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnUpdateUIStateEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPDocument Doc);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewCharEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewContextMenuEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewKeyDownEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewKeyUpEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewKillFocusEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewLButtonDblClkEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewLButtonDownEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewLButtonUpEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewMouseMoveEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewPaintEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewRButtonDownEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewRButtonUpEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
+    [ComVisibleAttribute(false)]
+    public delegate void _ISPApplicationEvents_OnViewSetCursorEventHandler([In, MarshalAs(UnmanagedType.Interface)] ISPView View, [In] ulong wParam, [In] ulong lParam, [In] [Out] ref bool bHandled);
 }
