@@ -867,8 +867,8 @@ namespace AxralreVio
         }
         
         /// <summary>
-        /// Like OnDocumentBeforeSave, this forwards the control's own argument object, so changes a
-        /// handler makes to it are seen by the control.
+        /// Unlike OnDocumentBeforeSave, this notification has no ref value, so nothing a handler
+        /// changes on the argument object goes back to the control.
         /// </summary>
         internal void RaiseOnOnDocumentChanging(object sender, _ISPApplicationEvents_OnDocumentChangingEvent e)
         {
@@ -1075,8 +1075,8 @@ namespace AxralreVio
         }
         
         /// <summary>
-        /// Handlers receive the same argument object the control passed in. Values they set on it
-        /// are visible to the control after this returns.
+        /// All handlers share the argument object the multicaster built. After this returns, the
+        /// multicaster hands its bHandled back to the control.
         /// </summary>
         internal void RaiseOnOnDocumentBeforeSave(object sender, _ISPApplicationEvents_OnDocumentBeforeSaveEvent e)
         {

@@ -133,8 +133,8 @@ namespace ralreVio
         }
 
         /// <summary>
-        /// The bool is marshalled with the default rules for COM interop, as a 4-byte Win32 BOOL,
-        /// not a VARIANT_BOOL. Changing the marshalling would break the vtable contract.
+        /// The bool is marshalled with the default rules for COM interop, as a VARIANT_BOOL, not a
+        /// 4-byte Win32 BOOL. Changing the marshalling would break the vtable contract.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -404,8 +404,8 @@ namespace ralreVio
         }
 
         /// <summary>
-        /// The bool is marshalled with the default interop rules, so true and false map to a Win32
-        /// BOOL on the native side.
+        /// The bool is marshalled with the default COM interop rules, so true and false map to a
+        /// VARIANT_BOOL on the native side.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
         bool Open
