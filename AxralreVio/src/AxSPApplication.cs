@@ -505,8 +505,7 @@ namespace AxralreVio
             {
                 throw new AxHost.InvalidActiveXStateException("FindLanguageString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.FindLanguageString(lID, bDefault);
-            return returnValue;
+            return this.ocx.FindLanguageString(lID, bDefault);
         }
         
         /// <summary>
@@ -518,8 +517,7 @@ namespace AxralreVio
             {
                 throw new AxHost.InvalidActiveXStateException("CreatePoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ralreVio.ISPPoint returnValue = this.ocx.CreatePoint();
-            return returnValue;
+            return this.ocx.CreatePoint();
         }
         
         /// <summary>
@@ -531,8 +529,7 @@ namespace AxralreVio
             {
                 throw new AxHost.InvalidActiveXStateException("CreateRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ralreVio.ISPRect returnValue = this.ocx.CreateRect();
-            return returnValue;
+            return this.ocx.CreateRect();
         }
         
         /// <summary>
@@ -558,8 +555,7 @@ namespace AxralreVio
             {
                 throw new AxHost.InvalidActiveXStateException("ShowMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ShowMessage(szMsg, lType);
-            return returnValue;
+            return this.ocx.ShowMessage(szMsg, lType);
         }
         
         /// <summary>
@@ -571,8 +567,7 @@ namespace AxralreVio
             {
                 throw new AxHost.InvalidActiveXStateException("ExecuteURI", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ExecuteURI(szURI);
-            return returnValue;
+            return this.ocx.ExecuteURI(szURI);
         }
         
         public virtual int alert(string szMsg)
@@ -584,8 +579,7 @@ namespace AxralreVio
             // This overload fills the five optional parameters with Missing.Value so COM treats
             // them as omitted and the control applies its own defaults. The array length must stay
             // at six to match the parameter count of the interface's alert method.
-            object[] paramsArray;
-            paramsArray = new object[6];
+            object[] paramsArray = new object[6];
             paramsArray[0] = szMsg;
             paramsArray[1] = Missing.Value;
             paramsArray[2] = Missing.Value;
@@ -595,13 +589,11 @@ namespace AxralreVio
             // The call goes through reflection so that Missing.Value can be passed for parameters
             // typed as object. GetMethod("alert") expects exactly one method of that name on
             // ISPApplication; a second overload there would make the lookup ambiguous.
-            Type targ = typeof(ralreVio.ISPApplication);
-            MethodInfo methInfo = targ.GetMethod("alert");
+            MethodInfo methInfo = typeof(ralreVio.ISPApplication).GetMethod("alert");
             // Invoke returns the boxed result, which must be an int for this cast to succeed.
             // Exceptions raised inside the control arrive wrapped in TargetInvocationException,
             // unlike the direct call in the six-argument overload.
-            int returnValue = ((int)(methInfo.Invoke(this.ocx, paramsArray)));
-            return returnValue;
+            return (int)methInfo.Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -614,8 +606,7 @@ namespace AxralreVio
             {
                 throw new AxHost.InvalidActiveXStateException("alert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.alert(szMsg, nIcon, nType, cTitle, oDoc, oCheckbox);
-            return returnValue;
+            return this.ocx.alert(szMsg, nIcon, nType, cTitle, oDoc, oCheckbox);
         }
         
         /// <summary>
@@ -684,14 +675,13 @@ namespace AxralreVio
         
         /// <summary>
         /// Called by the multicaster when the control fires OnCommand. With no subscribers the
-        /// event is null and the call does nothing. The cast repeats the parameter type and changes
-        /// nothing.
+        /// event is null and the call does nothing.
         /// </summary>
         internal void RaiseOnOnCommand(object sender, _ISPApplicationEvents_OnCommandEvent e)
         {
             if ((this.OnCommand != null))
             {
-                this.OnCommand(sender, ((_ISPApplicationEvents_OnCommandEvent)(e)));
+                this.OnCommand(sender, e);
             }
         }
         
@@ -703,7 +693,7 @@ namespace AxralreVio
         {
             if ((this.OnViewLButtonDown != null))
             {
-                this.OnViewLButtonDown(sender, ((_ISPApplicationEvents_OnViewLButtonDownEvent)(e)));
+                this.OnViewLButtonDown(sender, e);
             }
         }
         
@@ -711,7 +701,7 @@ namespace AxralreVio
         {
             if ((this.OnViewLButtonUp != null))
             {
-                this.OnViewLButtonUp(sender, ((_ISPApplicationEvents_OnViewLButtonUpEvent)(e)));
+                this.OnViewLButtonUp(sender, e);
             }
         }
         
@@ -719,7 +709,7 @@ namespace AxralreVio
         {
             if ((this.OnViewRButtonDown != null))
             {
-                this.OnViewRButtonDown(sender, ((_ISPApplicationEvents_OnViewRButtonDownEvent)(e)));
+                this.OnViewRButtonDown(sender, e);
             }
         }
         
@@ -727,7 +717,7 @@ namespace AxralreVio
         {
             if ((this.OnViewRButtonUp != null))
             {
-                this.OnViewRButtonUp(sender, ((_ISPApplicationEvents_OnViewRButtonUpEvent)(e)));
+                this.OnViewRButtonUp(sender, e);
             }
         }
         
@@ -739,7 +729,7 @@ namespace AxralreVio
         {
             if ((this.OnViewMouseMove != null))
             {
-                this.OnViewMouseMove(sender, ((_ISPApplicationEvents_OnViewMouseMoveEvent)(e)));
+                this.OnViewMouseMove(sender, e);
             }
         }
         
@@ -747,7 +737,7 @@ namespace AxralreVio
         {
             if ((this.OnViewSetCursor != null))
             {
-                this.OnViewSetCursor(sender, ((_ISPApplicationEvents_OnViewSetCursorEvent)(e)));
+                this.OnViewSetCursor(sender, e);
             }
         }
         
@@ -755,7 +745,7 @@ namespace AxralreVio
         {
             if ((this.OnViewContextMenu != null))
             {
-                this.OnViewContextMenu(sender, ((_ISPApplicationEvents_OnViewContextMenuEvent)(e)));
+                this.OnViewContextMenu(sender, e);
             }
         }
         
@@ -763,7 +753,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentOpen != null))
             {
-                this.OnDocumentOpen(sender, ((_ISPApplicationEvents_OnDocumentOpenEvent)(e)));
+                this.OnDocumentOpen(sender, e);
             }
         }
         
@@ -771,7 +761,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentChanged != null))
             {
-                this.OnDocumentChanged(sender, ((_ISPApplicationEvents_OnDocumentChangedEvent)(e)));
+                this.OnDocumentChanged(sender, e);
             }
         }
         
@@ -779,7 +769,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentClose != null))
             {
-                this.OnDocumentClose(sender, ((_ISPApplicationEvents_OnDocumentCloseEvent)(e)));
+                this.OnDocumentClose(sender, e);
             }
         }
         
@@ -787,7 +777,7 @@ namespace AxralreVio
         {
             if ((this.OnSwitchLanguage != null))
             {
-                this.OnSwitchLanguage(sender, ((_ISPApplicationEvents_OnSwitchLanguageEvent)(e)));
+                this.OnSwitchLanguage(sender, e);
             }
         }
         
@@ -795,7 +785,7 @@ namespace AxralreVio
         {
             if ((this.OnPaneChanged != null))
             {
-                this.OnPaneChanged(sender, ((_ISPApplicationEvents_OnPaneChangedEvent)(e)));
+                this.OnPaneChanged(sender, e);
             }
         }
         
@@ -803,7 +793,7 @@ namespace AxralreVio
         {
             if ((this.OnPaneClose != null))
             {
-                this.OnPaneClose(sender, ((_ISPApplicationEvents_OnPaneCloseEvent)(e)));
+                this.OnPaneClose(sender, e);
             }
         }
         
@@ -811,7 +801,7 @@ namespace AxralreVio
         {
             if ((this.OnToolChanged != null))
             {
-                this.OnToolChanged(sender, ((_ISPApplicationEvents_OnToolChangedEvent)(e)));
+                this.OnToolChanged(sender, e);
             }
         }
         
@@ -819,7 +809,7 @@ namespace AxralreVio
         {
             if ((this.OnUpdateUIState != null))
             {
-                this.OnUpdateUIState(sender, ((_ISPApplicationEvents_OnUpdateUIStateEvent)(e)));
+                this.OnUpdateUIState(sender, e);
             }
         }
         
@@ -827,7 +817,7 @@ namespace AxralreVio
         {
             if ((this.OnViewLButtonDblClk != null))
             {
-                this.OnViewLButtonDblClk(sender, ((_ISPApplicationEvents_OnViewLButtonDblClkEvent)(e)));
+                this.OnViewLButtonDblClk(sender, e);
             }
         }
         
@@ -838,7 +828,7 @@ namespace AxralreVio
         {
             if ((this.OnViewPaint != null))
             {
-                this.OnViewPaint(sender, ((_ISPApplicationEvents_OnViewPaintEvent)(e)));
+                this.OnViewPaint(sender, e);
             }
         }
         
@@ -846,7 +836,7 @@ namespace AxralreVio
         {
             if ((this.OnViewKeyDown != null))
             {
-                this.OnViewKeyDown(sender, ((_ISPApplicationEvents_OnViewKeyDownEvent)(e)));
+                this.OnViewKeyDown(sender, e);
             }
         }
         
@@ -854,7 +844,7 @@ namespace AxralreVio
         {
             if ((this.OnViewChar != null))
             {
-                this.OnViewChar(sender, ((_ISPApplicationEvents_OnViewCharEvent)(e)));
+                this.OnViewChar(sender, e);
             }
         }
         
@@ -862,7 +852,7 @@ namespace AxralreVio
         {
             if ((this.OnViewKillFocus != null))
             {
-                this.OnViewKillFocus(sender, ((_ISPApplicationEvents_OnViewKillFocusEvent)(e)));
+                this.OnViewKillFocus(sender, e);
             }
         }
         
@@ -874,7 +864,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentChanging != null))
             {
-                this.OnDocumentChanging(sender, ((_ISPApplicationEvents_OnDocumentChangingEvent)(e)));
+                this.OnDocumentChanging(sender, e);
             }
         }
         
@@ -882,7 +872,7 @@ namespace AxralreVio
         {
             if ((this.OnViewKeyUp != null))
             {
-                this.OnViewKeyUp(sender, ((_ISPApplicationEvents_OnViewKeyUpEvent)(e)));
+                this.OnViewKeyUp(sender, e);
             }
         }
         
@@ -890,7 +880,7 @@ namespace AxralreVio
         {
             if ((this.OnFieldLButtonDown != null))
             {
-                this.OnFieldLButtonDown(sender, ((_ISPApplicationEvents_OnFieldLButtonDownEvent)(e)));
+                this.OnFieldLButtonDown(sender, e);
             }
         }
         
@@ -898,7 +888,7 @@ namespace AxralreVio
         {
             if ((this.OnFieldLButtonUp != null))
             {
-                this.OnFieldLButtonUp(sender, ((_ISPApplicationEvents_OnFieldLButtonUpEvent)(e)));
+                this.OnFieldLButtonUp(sender, e);
             }
         }
         
@@ -906,7 +896,7 @@ namespace AxralreVio
         {
             if ((this.OnAddinEventInvoke != null))
             {
-                this.OnAddinEventInvoke(sender, ((_ISPApplicationEvents_OnAddinEventInvokeEvent)(e)));
+                this.OnAddinEventInvoke(sender, e);
             }
         }
         
@@ -914,7 +904,7 @@ namespace AxralreVio
         {
             if ((this.OnPageCountChanged != null))
             {
-                this.OnPageCountChanged(sender, ((_ISPApplicationEvents_OnPageCountChangedEvent)(e)));
+                this.OnPageCountChanged(sender, e);
             }
         }
         
@@ -922,7 +912,7 @@ namespace AxralreVio
         {
             if ((this.OnAttachmentCountChanged != null))
             {
-                this.OnAttachmentCountChanged(sender, ((_ISPApplicationEvents_OnAttachmentCountChangedEvent)(e)));
+                this.OnAttachmentCountChanged(sender, e);
             }
         }
         
@@ -930,7 +920,7 @@ namespace AxralreVio
         {
             if ((this.OnTimeStamp != null))
             {
-                this.OnTimeStamp(sender, ((_ISPApplicationEvents_OnTimeStampEvent)(e)));
+                this.OnTimeStamp(sender, e);
             }
         }
         
@@ -938,7 +928,7 @@ namespace AxralreVio
         {
             if ((this.OnApplicationCreate != null))
             {
-                this.OnApplicationCreate(sender, ((_ISPApplicationEvents_OnApplicationCreateEvent)(e)));
+                this.OnApplicationCreate(sender, e);
             }
         }
         
@@ -946,7 +936,7 @@ namespace AxralreVio
         {
             if ((this.OnApplicationDestroy != null))
             {
-                this.OnApplicationDestroy(sender, ((_ISPApplicationEvents_OnApplicationDestroyEvent)(e)));
+                this.OnApplicationDestroy(sender, e);
             }
         }
         
@@ -954,7 +944,7 @@ namespace AxralreVio
         {
             if ((this.OnApplicationSize != null))
             {
-                this.OnApplicationSize(sender, ((_ISPApplicationEvents_OnApplicationSizeEvent)(e)));
+                this.OnApplicationSize(sender, e);
             }
         }
         
@@ -962,7 +952,7 @@ namespace AxralreVio
         {
             if ((this.OnToolBarStateChanged != null))
             {
-                this.OnToolBarStateChanged(sender, ((_ISPApplicationEvents_OnToolBarStateChangedEvent)(e)));
+                this.OnToolBarStateChanged(sender, e);
             }
         }
         
@@ -970,7 +960,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentBeginPrint != null))
             {
-                this.OnDocumentBeginPrint(sender, ((_ISPApplicationEvents_OnDocumentBeginPrintEvent)(e)));
+                this.OnDocumentBeginPrint(sender, e);
             }
         }
         
@@ -978,7 +968,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentEndPrint != null))
             {
-                this.OnDocumentEndPrint(sender, ((_ISPApplicationEvents_OnDocumentEndPrintEvent)(e)));
+                this.OnDocumentEndPrint(sender, e);
             }
         }
         
@@ -986,7 +976,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentBeginPrintPage != null))
             {
-                this.OnDocumentBeginPrintPage(sender, ((_ISPApplicationEvents_OnDocumentBeginPrintPageEvent)(e)));
+                this.OnDocumentBeginPrintPage(sender, e);
             }
         }
         
@@ -994,7 +984,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentEndPrintPage != null))
             {
-                this.OnDocumentEndPrintPage(sender, ((_ISPApplicationEvents_OnDocumentEndPrintPageEvent)(e)));
+                this.OnDocumentEndPrintPage(sender, e);
             }
         }
         
@@ -1002,7 +992,7 @@ namespace AxralreVio
         {
             if ((this.OnExecuteURI != null))
             {
-                this.OnExecuteURI(sender, ((_ISPApplicationEvents_OnExecuteURIEvent)(e)));
+                this.OnExecuteURI(sender, e);
             }
         }
         
@@ -1010,7 +1000,7 @@ namespace AxralreVio
         {
             if ((this.OnFieldJavaScriptAction != null))
             {
-                this.OnFieldJavaScriptAction(sender, ((_ISPApplicationEvents_OnFieldJavaScriptActionEvent)(e)));
+                this.OnFieldJavaScriptAction(sender, e);
             }
         }
         
@@ -1022,7 +1012,7 @@ namespace AxralreVio
         {
             if ((this.OnPKCS1Signature != null))
             {
-                this.OnPKCS1Signature(sender, ((_ISPApplicationEvents_OnPKCS1SignatureEvent)(e)));
+                this.OnPKCS1Signature(sender, e);
             }
         }
         
@@ -1030,7 +1020,7 @@ namespace AxralreVio
         {
             if ((this.OnBookmarkItemSelected != null))
             {
-                this.OnBookmarkItemSelected(sender, ((_ISPApplicationEvents_OnBookmarkItemSelectedEvent)(e)));
+                this.OnBookmarkItemSelected(sender, e);
             }
         }
         
@@ -1038,7 +1028,7 @@ namespace AxralreVio
         {
             if ((this.OnAnnotAdd != null))
             {
-                this.OnAnnotAdd(sender, ((_ISPApplicationEvents_OnAnnotAddEvent)(e)));
+                this.OnAnnotAdd(sender, e);
             }
         }
         
@@ -1046,7 +1036,7 @@ namespace AxralreVio
         {
             if ((this.OnAnnotDel != null))
             {
-                this.OnAnnotDel(sender, ((_ISPApplicationEvents_OnAnnotDelEvent)(e)));
+                this.OnAnnotDel(sender, e);
             }
         }
         
@@ -1054,7 +1044,7 @@ namespace AxralreVio
         {
             if ((this.OnAnnotFinished != null))
             {
-                this.OnAnnotFinished(sender, ((_ISPApplicationEvents_OnAnnotFinishedEvent)(e)));
+                this.OnAnnotFinished(sender, e);
             }
         }
         
@@ -1062,7 +1052,7 @@ namespace AxralreVio
         {
             if ((this.OnSnapShotFinished != null))
             {
-                this.OnSnapShotFinished(sender, ((_ISPApplicationEvents_OnSnapShotFinishedEvent)(e)));
+                this.OnSnapShotFinished(sender, e);
             }
         }
         
@@ -1070,7 +1060,7 @@ namespace AxralreVio
         {
             if ((this.OnUIStateChanged != null))
             {
-                this.OnUIStateChanged(sender, ((_ISPApplicationEvents_OnUIStateChangedEvent)(e)));
+                this.OnUIStateChanged(sender, e);
             }
         }
         
@@ -1082,7 +1072,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentBeforeSave != null))
             {
-                this.OnDocumentBeforeSave(sender, ((_ISPApplicationEvents_OnDocumentBeforeSaveEvent)(e)));
+                this.OnDocumentBeforeSave(sender, e);
             }
         }
         
@@ -1090,7 +1080,7 @@ namespace AxralreVio
         {
             if ((this.OnDocumentAfterSave != null))
             {
-                this.OnDocumentAfterSave(sender, ((_ISPApplicationEvents_OnDocumentAfterSaveEvent)(e)));
+                this.OnDocumentAfterSave(sender, e);
             }
         }
     }
