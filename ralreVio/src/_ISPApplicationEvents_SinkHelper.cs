@@ -69,7 +69,7 @@ namespace ralreVio
         /// </summary>
         public int m_dwCookie;
 
-        public void OnCommand(uint a, uint b)
+        public void OnCommand(uint ulNotifyCode, uint ulID)
         {
             // The field is read twice, once for the check and once for the call; if another thread
             // clears it between the two reads, the call throws NullReferenceException.
@@ -77,337 +77,337 @@ namespace ralreVio
             {
                 // Any exception thrown by the handler is not caught here and propagates out of
                 // this method to whoever raised the event.
-                this.m_OnCommandDelegate(a, b);
+                this.m_OnCommandDelegate(ulNotifyCode, ulID);
                 // Nothing follows the if block, so this return has no effect on control flow.
                 return;
             }
         }
 
         /// <summary>
-        /// When no handler is attached, d is left exactly as the caller passed it, so the caller's
-        /// own default stands; a handler that assigns d sends its value back through the ref
-        /// parameter.
+        /// When no handler is attached, bHandled is left exactly as the caller passed it, so the
+        /// caller's own default stands; a handler that assigns bHandled sends its value back
+        /// through the ref parameter.
         /// </summary>
-        public void OnViewLButtonDown(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewLButtonDown(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewLButtonDownDelegate != null)
             {
-                this.m_OnViewLButtonDownDelegate(a, b, c, ref d);
+                this.m_OnViewLButtonDownDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnViewLButtonUp(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewLButtonUp(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewLButtonUpDelegate != null)
             {
-                this.m_OnViewLButtonUpDelegate(a, b, c, ref d);
+                this.m_OnViewLButtonUpDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnViewRButtonDown(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewRButtonDown(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewRButtonDownDelegate != null)
             {
-                this.m_OnViewRButtonDownDelegate(a, b, c, ref d);
+                this.m_OnViewRButtonDownDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnViewRButtonUp(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewRButtonUp(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewRButtonUpDelegate != null)
             {
-                this.m_OnViewRButtonUpDelegate(a, b, c, ref d);
+                this.m_OnViewRButtonUpDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnViewMouseMove(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewMouseMove(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewMouseMoveDelegate != null)
             {
-                this.m_OnViewMouseMoveDelegate(a, b, c, ref d);
+                this.m_OnViewMouseMoveDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
         /// <summary>
-        /// Same pass-through as the button events: d starts as the caller's value and is returned
-        /// unchanged unless the handler writes it.
+        /// Same pass-through as the button events: bHandled starts as the caller's value and is
+        /// returned unchanged unless the handler writes it.
         /// </summary>
-        public void OnViewSetCursor(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewSetCursor(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewSetCursorDelegate != null)
             {
-                this.m_OnViewSetCursorDelegate(a, b, c, ref d);
+                this.m_OnViewSetCursorDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
         /// <summary>
-        /// With no handler, d keeps the value the caller passed in.
+        /// With no handler, bHandled keeps the value the caller passed in.
         /// </summary>
-        public void OnViewContextMenu(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewContextMenu(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewContextMenuDelegate != null)
             {
-                this.m_OnViewContextMenuDelegate(a, b, c, ref d);
+                this.m_OnViewContextMenuDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnDocumentOpen(ISPDocument a)
+        public void OnDocumentOpen(ISPDocument Doc)
         {
             if(this.m_OnDocumentOpenDelegate != null)
             {
-                this.m_OnDocumentOpenDelegate(a);
+                this.m_OnDocumentOpenDelegate(Doc);
                 return;
             }
         }
 
-        public void OnDocumentChanged(ISPDocument a)
+        public void OnDocumentChanged(ISPDocument Doc)
         {
             if(this.m_OnDocumentChangedDelegate != null)
             {
-                this.m_OnDocumentChangedDelegate(a);
+                this.m_OnDocumentChangedDelegate(Doc);
                 return;
             }
         }
 
-        public void OnDocumentClose(ISPDocument a)
+        public void OnDocumentClose(ISPDocument Doc)
         {
             if(this.m_OnDocumentCloseDelegate != null)
             {
-                this.m_OnDocumentCloseDelegate(a);
+                this.m_OnDocumentCloseDelegate(Doc);
                 return;
             }
         }
 
-        public void OnSwitchLanguage(int a)
+        public void OnSwitchLanguage(int Lcid)
         {
             if(this.m_OnSwitchLanguageDelegate != null)
             {
-                this.m_OnSwitchLanguageDelegate(a);
+                this.m_OnSwitchLanguageDelegate(Lcid);
                 return;
             }
         }
 
-        public void OnPaneChanged(ISPPane a)
+        public void OnPaneChanged(ISPPane Pane)
         {
             if(this.m_OnPaneChangedDelegate != null)
             {
-                this.m_OnPaneChangedDelegate(a);
+                this.m_OnPaneChangedDelegate(Pane);
                 return;
             }
         }
 
-        public void OnPaneClose(ISPPane a)
+        public void OnPaneClose(ISPPane Pane)
         {
             if(this.m_OnPaneCloseDelegate != null)
             {
-                this.m_OnPaneCloseDelegate(a);
+                this.m_OnPaneCloseDelegate(Pane);
                 return;
             }
         }
 
-        public void OnToolChanged(uint a, uint b)
+        public void OnToolChanged(uint ulPrev, uint ulNext)
         {
             if(this.m_OnToolChangedDelegate != null)
             {
-                this.m_OnToolChangedDelegate(a, b);
+                this.m_OnToolChangedDelegate(ulPrev, ulNext);
                 return;
             }
         }
 
-        public void OnUpdateUIState(ISPDocument a)
+        public void OnUpdateUIState(ISPDocument Doc)
         {
             if(this.m_OnUpdateUIStateDelegate != null)
             {
-                this.m_OnUpdateUIStateDelegate(a);
+                this.m_OnUpdateUIStateDelegate(Doc);
                 return;
             }
         }
 
-        public void OnViewLButtonDblClk(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewLButtonDblClk(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewLButtonDblClkDelegate != null)
             {
-                this.m_OnViewLButtonDblClkDelegate(a, b, c, ref d);
+                this.m_OnViewLButtonDblClkDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
         /// <summary>
-        /// d is passed by reference to the handler and returned as the handler leaves it; with no
-        /// handler it is untouched.
+        /// bHandled is passed by reference to the handler and returned as the handler leaves it;
+        /// with no handler it is untouched.
         /// </summary>
-        public void OnViewPaint(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewPaint(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewPaintDelegate != null)
             {
-                this.m_OnViewPaintDelegate(a, b, c, ref d);
+                this.m_OnViewPaintDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
         /// <summary>
-        /// The key events forward b and c unchanged; their meaning is fixed by the event's caller,
-        /// not by this class.
+        /// The key events forward wParam and lParam unchanged; their meaning is fixed by the
+        /// event's caller, not by this class.
         /// </summary>
-        public void OnViewKeyDown(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewKeyDown(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewKeyDownDelegate != null)
             {
-                this.m_OnViewKeyDownDelegate(a, b, c, ref d);
+                this.m_OnViewKeyDownDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnViewChar(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewChar(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewCharDelegate != null)
             {
-                this.m_OnViewCharDelegate(a, b, c, ref d);
+                this.m_OnViewCharDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnViewKillFocus(ISPView a)
+        public void OnViewKillFocus(ISPView View)
         {
             if(this.m_OnViewKillFocusDelegate != null)
             {
-                this.m_OnViewKillFocusDelegate(a);
+                this.m_OnViewKillFocusDelegate(View);
                 return;
             }
         }
 
-        public void OnDocumentChanging(ISPDocument a)
+        public void OnDocumentChanging(ISPDocument Doc)
         {
             if(this.m_OnDocumentChangingDelegate != null)
             {
-                this.m_OnDocumentChangingDelegate(a);
+                this.m_OnDocumentChangingDelegate(Doc);
                 return;
             }
         }
 
-        public void OnViewKeyUp(ISPView a, ulong b, ulong c, ref bool d)
+        public void OnViewKeyUp(ISPView View, ulong wParam, ulong lParam, ref bool bHandled)
         {
             if(this.m_OnViewKeyUpDelegate != null)
             {
-                this.m_OnViewKeyUpDelegate(a, b, c, ref d);
+                this.m_OnViewKeyUpDelegate(View, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
         /// <summary>
-        /// The field events pass their flag as the third argument c rather than as d; it is
+        /// The field events pass their flag as the third argument rather than the fourth; it is
         /// returned to the caller in the same way as the mouse events' flag.
         /// </summary>
-        public void OnFieldLButtonDown(ISPView a, ISPField b, ref bool c)
+        public void OnFieldLButtonDown(ISPView View, ISPField Field, ref bool bHandled)
         {
             if(this.m_OnFieldLButtonDownDelegate != null)
             {
-                this.m_OnFieldLButtonDownDelegate(a, b, ref c);
+                this.m_OnFieldLButtonDownDelegate(View, Field, ref bHandled);
                 return;
             }
         }
 
-        public void OnFieldLButtonUp(ISPView a, ISPField b, ref bool c)
+        public void OnFieldLButtonUp(ISPView View, ISPField Field, ref bool bHandled)
         {
             if(this.m_OnFieldLButtonUpDelegate != null)
             {
-                this.m_OnFieldLButtonUpDelegate(a, b, ref c);
+                this.m_OnFieldLButtonUpDelegate(View, Field, ref bHandled);
                 return;
             }
         }
 
         /// <summary>
-        /// a and b are forwarded exactly as received, including null; no check is made on them
-        /// here.
+        /// EventName and Addin are forwarded exactly as received, including null; no check is made
+        /// on them here.
         /// </summary>
-        public void OnAddinEventInvoke(string a, object b, uint c, uint d)
+        public void OnAddinEventInvoke(string EventName, object Addin, uint wParam, uint lParam)
         {
             if(this.m_OnAddinEventInvokeDelegate != null)
             {
-                this.m_OnAddinEventInvokeDelegate(a, b, c, d);
+                this.m_OnAddinEventInvokeDelegate(EventName, Addin, wParam, lParam);
                 return;
             }
         }
 
-        public void OnPageCountChanged(ISPDocument a)
+        public void OnPageCountChanged(ISPDocument Doc)
         {
             if(this.m_OnPageCountChangedDelegate != null)
             {
-                this.m_OnPageCountChangedDelegate(a);
+                this.m_OnPageCountChangedDelegate(Doc);
                 return;
             }
         }
 
-        public void OnAttachmentCountChanged(ISPDocument a)
+        public void OnAttachmentCountChanged(ISPDocument Doc)
         {
             if(this.m_OnAttachmentCountChangedDelegate != null)
             {
-                this.m_OnAttachmentCountChangedDelegate(a);
+                this.m_OnAttachmentCountChangedDelegate(Doc);
                 return;
             }
         }
 
-        public void OnTimeStamp(uint a, uint b)
+        public void OnTimeStamp(uint ulEventID, uint ulStatus)
         {
             if(this.m_OnTimeStampDelegate != null)
             {
-                this.m_OnTimeStampDelegate(a, b);
+                this.m_OnTimeStampDelegate(ulEventID, ulStatus);
                 return;
             }
         }
 
-        public void OnApplicationCreate(SPApplication a)
+        public void OnApplicationCreate(SPApplication App)
         {
             if(this.m_OnApplicationCreateDelegate != null)
             {
-                this.m_OnApplicationCreateDelegate(a);
+                this.m_OnApplicationCreateDelegate(App);
                 return;
             }
         }
 
-        public void OnApplicationDestroy(SPApplication a)
+        public void OnApplicationDestroy(SPApplication App)
         {
             if(this.m_OnApplicationDestroyDelegate != null)
             {
-                this.m_OnApplicationDestroyDelegate(a);
+                this.m_OnApplicationDestroyDelegate(App);
                 return;
             }
         }
 
-        public void OnApplicationSize(SPApplication a)
+        public void OnApplicationSize(SPApplication App)
         {
             if(this.m_OnApplicationSizeDelegate != null)
             {
-                this.m_OnApplicationSizeDelegate(a);
+                this.m_OnApplicationSizeDelegate(App);
                 return;
             }
         }
 
-        public void OnToolBarStateChanged(uint a, ISPCommandBar b)
+        public void OnToolBarStateChanged(uint ulID, ISPCommandBar pBar)
         {
             if(this.m_OnToolBarStateChangedDelegate != null)
             {
-                this.m_OnToolBarStateChangedDelegate(a, b);
+                this.m_OnToolBarStateChangedDelegate(ulID, pBar);
                 return;
             }
         }
 
         /// <summary>
-        /// d is returned to the caller as the handler leaves it; with no handler the caller's value
-        /// stands.
+        /// bHandled is returned to the caller as the handler leaves it; with no handler the
+        /// caller's value stands.
         /// </summary>
-        public void OnDocumentBeginPrint(ISPDocument a, uint b, uint c, ref bool d)
+        public void OnDocumentBeginPrint(ISPDocument Doc, uint wParam, uint lParam, ref bool bHandled)
         {
             if(this.m_OnDocumentBeginPrintDelegate != null)
             {
-                this.m_OnDocumentBeginPrintDelegate(a, b, c, ref d);
+                this.m_OnDocumentBeginPrintDelegate(Doc, wParam, lParam, ref bHandled);
                 return;
             }
         }
@@ -416,32 +416,32 @@ namespace ralreVio
         /// Unlike the begin event, the end event takes no ref flag, so a handler has no value to
         /// hand back.
         /// </summary>
-        public void OnDocumentEndPrint(ISPDocument a, uint b, uint c)
+        public void OnDocumentEndPrint(ISPDocument Doc, uint wParam, uint lParam)
         {
             if(this.m_OnDocumentEndPrintDelegate != null)
             {
-                this.m_OnDocumentEndPrintDelegate(a, b, c);
+                this.m_OnDocumentEndPrintDelegate(Doc, wParam, lParam);
                 return;
             }
         }
 
         /// <summary>
-        /// Per-page counterpart of the begin event: d is returned as the handler leaves it.
+        /// Per-page counterpart of the begin event: bHandled is returned as the handler leaves it.
         /// </summary>
-        public void OnDocumentBeginPrintPage(ISPDocument a, uint b, uint c, ref bool d)
+        public void OnDocumentBeginPrintPage(ISPDocument Doc, uint wParam, uint lParam, ref bool bHandled)
         {
             if(this.m_OnDocumentBeginPrintPageDelegate != null)
             {
-                this.m_OnDocumentBeginPrintPageDelegate(a, b, c, ref d);
+                this.m_OnDocumentBeginPrintPageDelegate(Doc, wParam, lParam, ref bHandled);
                 return;
             }
         }
 
-        public void OnDocumentEndPrintPage(ISPDocument a, uint b, uint c)
+        public void OnDocumentEndPrintPage(ISPDocument Doc, uint wParam, uint lParam)
         {
             if(this.m_OnDocumentEndPrintPageDelegate != null)
             {
-                this.m_OnDocumentEndPrintPageDelegate(a, b, c);
+                this.m_OnDocumentEndPrintPageDelegate(Doc, wParam, lParam);
                 return;
             }
         }
@@ -450,103 +450,104 @@ namespace ralreVio
         /// The string is forwarded as is; nothing here parses or acts on it when no handler is
         /// attached.
         /// </summary>
-        public void OnExecuteURI(string a)
+        public void OnExecuteURI(string szURI)
         {
             if(this.m_OnExecuteURIDelegate != null)
             {
-                this.m_OnExecuteURIDelegate(a);
+                this.m_OnExecuteURIDelegate(szURI);
                 return;
             }
         }
 
         /// <summary>
-        /// b is forwarded unchanged; this class never evaluates it.
+        /// szJS is forwarded unchanged; this class never evaluates it.
         /// </summary>
-        public void OnFieldJavaScriptAction(ISPField a, string b, uint c, uint d)
+        public void OnFieldJavaScriptAction(ISPField Field, string szJS, uint wParam, uint lParam)
         {
             if(this.m_OnFieldJavaScriptActionDelegate != null)
             {
-                this.m_OnFieldJavaScriptActionDelegate(a, b, c, d);
+                this.m_OnFieldJavaScriptActionDelegate(Field, szJS, wParam, lParam);
                 return;
             }
         }
 
         /// <summary>
-        /// All three parameters are ref: a handler can write a, b and c, and those values go back
-        /// to the caller. With no handler, all three stay as the caller passed them.
+        /// All three parameters are ref: a handler can write pParam, vSignResult and bHandled, and
+        /// those values go back to the caller. With no handler, all three stay as the caller passed
+        /// them.
         /// </summary>
-        public void OnPKCS1Signature(ref byte a, ref object b, ref bool c)
+        public void OnPKCS1Signature(ref byte pParam, ref object vSignResult, ref bool bHandled)
         {
             if(this.m_OnPKCS1SignatureDelegate != null)
             {
-                this.m_OnPKCS1SignatureDelegate(ref a, ref b, ref c);
+                this.m_OnPKCS1SignatureDelegate(ref pParam, ref vSignResult, ref bHandled);
                 return;
             }
         }
 
-        public void OnBookmarkItemSelected(ISPBookmark a, string b, uint c, uint d)
+        public void OnBookmarkItemSelected(ISPBookmark BookmarkItem, string szTitle, uint wParam, uint lParam)
         {
             if(this.m_OnBookmarkItemSelectedDelegate != null)
             {
-                this.m_OnBookmarkItemSelectedDelegate(a, b, c, d);
+                this.m_OnBookmarkItemSelectedDelegate(BookmarkItem, szTitle, wParam, lParam);
                 return;
             }
         }
 
-        public void OnAnnotAdd(ISPAnnot a, uint b, uint c)
+        public void OnAnnotAdd(ISPAnnot pAnnot, uint wParam, uint lParam)
         {
             if(this.m_OnAnnotAddDelegate != null)
             {
-                this.m_OnAnnotAddDelegate(a, b, c);
+                this.m_OnAnnotAddDelegate(pAnnot, wParam, lParam);
                 return;
             }
         }
 
-        public void OnAnnotDel(ISPAnnot a, uint b, uint c)
+        public void OnAnnotDel(ISPAnnot pAnnot, uint wParam, uint lParam)
         {
             if(this.m_OnAnnotDelDelegate != null)
             {
-                this.m_OnAnnotDelDelegate(a, b, c);
+                this.m_OnAnnotDelDelegate(pAnnot, wParam, lParam);
                 return;
             }
         }
 
-        public void OnAnnotFinished(ISPAnnot a, uint b, uint c)
+        public void OnAnnotFinished(ISPAnnot pAnnot, uint wParam, uint lParam)
         {
             if(this.m_OnAnnotFinishedDelegate != null)
             {
-                this.m_OnAnnotFinishedDelegate(a, b, c);
+                this.m_OnAnnotFinishedDelegate(pAnnot, wParam, lParam);
                 return;
             }
         }
 
-        public void OnSnapShotFinished(ISPView a, uint b, uint c)
+        public void OnSnapShotFinished(ISPView pView, uint wParam, uint lParam)
         {
             if(this.m_OnSnapShotFinishedDelegate != null)
             {
-                this.m_OnSnapShotFinishedDelegate(a, b, c);
+                this.m_OnSnapShotFinishedDelegate(pView, wParam, lParam);
                 return;
             }
         }
 
-        public void OnUIStateChanged(uint a)
+        public void OnUIStateChanged(uint ulState)
         {
             if(this.m_OnUIStateChangedDelegate != null)
             {
-                this.m_OnUIStateChangedDelegate(a);
+                this.m_OnUIStateChangedDelegate(ulState);
                 return;
             }
         }
 
         /// <summary>
-        /// b is returned to the caller as the handler leaves it; with no handler the caller's value
-        /// is kept.
+        /// bHandled is returned to the caller as the handler leaves it; with no handler the
+        /// caller's value is kept.
         /// </summary>
-        public void OnDocumentBeforeSave(ISPDocument a, ref bool b)
+        public void OnDocumentBeforeSave(ISPDocument Doc, ref bool bHandled)
         {
             if(this.m_OnDocumentBeforeSaveDelegate != null)
             {
-                this.m_OnDocumentBeforeSaveDelegate(a, ref b);
+                this.m_OnDocumentBeforeSaveDelegate(Doc, ref bHandled);
                 return;
             }
         }
@@ -554,11 +555,11 @@ namespace ralreVio
         /// <summary>
         /// This event has no ref flag, so a handler has no value to hand back.
         /// </summary>
-        public void OnDocumentAfterSave(ISPDocument a)
+        public void OnDocumentAfterSave(ISPDocument Doc)
         {
             if(this.m_OnDocumentAfterSaveDelegate != null)
             {
-                this.m_OnDocumentAfterSaveDelegate(a);
+                this.m_OnDocumentAfterSaveDelegate(Doc);
                 return;
             }
         }
