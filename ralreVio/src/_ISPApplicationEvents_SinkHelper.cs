@@ -78,8 +78,6 @@ namespace ralreVio
                 // Any exception thrown by the handler is not caught here and propagates out of
                 // this method to whoever raised the event.
                 this.m_OnCommandDelegate(ulNotifyCode, ulID);
-                // Nothing follows the if block, so this return has no effect on control flow.
-                return;
             }
         }
 
@@ -93,7 +91,6 @@ namespace ralreVio
             if(this.m_OnViewLButtonDownDelegate != null)
             {
                 this.m_OnViewLButtonDownDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -102,7 +99,6 @@ namespace ralreVio
             if(this.m_OnViewLButtonUpDelegate != null)
             {
                 this.m_OnViewLButtonUpDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -111,7 +107,6 @@ namespace ralreVio
             if(this.m_OnViewRButtonDownDelegate != null)
             {
                 this.m_OnViewRButtonDownDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -120,7 +115,6 @@ namespace ralreVio
             if(this.m_OnViewRButtonUpDelegate != null)
             {
                 this.m_OnViewRButtonUpDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -129,7 +123,6 @@ namespace ralreVio
             if(this.m_OnViewMouseMoveDelegate != null)
             {
                 this.m_OnViewMouseMoveDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -142,7 +135,6 @@ namespace ralreVio
             if(this.m_OnViewSetCursorDelegate != null)
             {
                 this.m_OnViewSetCursorDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -154,7 +146,6 @@ namespace ralreVio
             if(this.m_OnViewContextMenuDelegate != null)
             {
                 this.m_OnViewContextMenuDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -163,7 +154,6 @@ namespace ralreVio
             if(this.m_OnDocumentOpenDelegate != null)
             {
                 this.m_OnDocumentOpenDelegate(Doc);
-                return;
             }
         }
 
@@ -172,7 +162,6 @@ namespace ralreVio
             if(this.m_OnDocumentChangedDelegate != null)
             {
                 this.m_OnDocumentChangedDelegate(Doc);
-                return;
             }
         }
 
@@ -181,7 +170,6 @@ namespace ralreVio
             if(this.m_OnDocumentCloseDelegate != null)
             {
                 this.m_OnDocumentCloseDelegate(Doc);
-                return;
             }
         }
 
@@ -190,7 +178,6 @@ namespace ralreVio
             if(this.m_OnSwitchLanguageDelegate != null)
             {
                 this.m_OnSwitchLanguageDelegate(Lcid);
-                return;
             }
         }
 
@@ -199,7 +186,6 @@ namespace ralreVio
             if(this.m_OnPaneChangedDelegate != null)
             {
                 this.m_OnPaneChangedDelegate(Pane);
-                return;
             }
         }
 
@@ -208,7 +194,6 @@ namespace ralreVio
             if(this.m_OnPaneCloseDelegate != null)
             {
                 this.m_OnPaneCloseDelegate(Pane);
-                return;
             }
         }
 
@@ -217,7 +202,6 @@ namespace ralreVio
             if(this.m_OnToolChangedDelegate != null)
             {
                 this.m_OnToolChangedDelegate(ulPrev, ulNext);
-                return;
             }
         }
 
@@ -226,7 +210,6 @@ namespace ralreVio
             if(this.m_OnUpdateUIStateDelegate != null)
             {
                 this.m_OnUpdateUIStateDelegate(Doc);
-                return;
             }
         }
 
@@ -235,7 +218,6 @@ namespace ralreVio
             if(this.m_OnViewLButtonDblClkDelegate != null)
             {
                 this.m_OnViewLButtonDblClkDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -248,7 +230,6 @@ namespace ralreVio
             if(this.m_OnViewPaintDelegate != null)
             {
                 this.m_OnViewPaintDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -261,7 +242,6 @@ namespace ralreVio
             if(this.m_OnViewKeyDownDelegate != null)
             {
                 this.m_OnViewKeyDownDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -270,7 +250,6 @@ namespace ralreVio
             if(this.m_OnViewCharDelegate != null)
             {
                 this.m_OnViewCharDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -279,7 +258,6 @@ namespace ralreVio
             if(this.m_OnViewKillFocusDelegate != null)
             {
                 this.m_OnViewKillFocusDelegate(View);
-                return;
             }
         }
 
@@ -288,7 +266,6 @@ namespace ralreVio
             if(this.m_OnDocumentChangingDelegate != null)
             {
                 this.m_OnDocumentChangingDelegate(Doc);
-                return;
             }
         }
 
@@ -297,7 +274,6 @@ namespace ralreVio
             if(this.m_OnViewKeyUpDelegate != null)
             {
                 this.m_OnViewKeyUpDelegate(View, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -310,7 +286,6 @@ namespace ralreVio
             if(this.m_OnFieldLButtonDownDelegate != null)
             {
                 this.m_OnFieldLButtonDownDelegate(View, Field, ref bHandled);
-                return;
             }
         }
 
@@ -319,7 +294,6 @@ namespace ralreVio
             if(this.m_OnFieldLButtonUpDelegate != null)
             {
                 this.m_OnFieldLButtonUpDelegate(View, Field, ref bHandled);
-                return;
             }
         }
 
@@ -332,7 +306,6 @@ namespace ralreVio
             if(this.m_OnAddinEventInvokeDelegate != null)
             {
                 this.m_OnAddinEventInvokeDelegate(EventName, Addin, wParam, lParam);
-                return;
             }
         }
 
@@ -341,7 +314,6 @@ namespace ralreVio
             if(this.m_OnPageCountChangedDelegate != null)
             {
                 this.m_OnPageCountChangedDelegate(Doc);
-                return;
             }
         }
 
@@ -350,7 +322,6 @@ namespace ralreVio
             if(this.m_OnAttachmentCountChangedDelegate != null)
             {
                 this.m_OnAttachmentCountChangedDelegate(Doc);
-                return;
             }
         }
 
@@ -359,7 +330,6 @@ namespace ralreVio
             if(this.m_OnTimeStampDelegate != null)
             {
                 this.m_OnTimeStampDelegate(ulEventID, ulStatus);
-                return;
             }
         }
 
@@ -368,7 +338,6 @@ namespace ralreVio
             if(this.m_OnApplicationCreateDelegate != null)
             {
                 this.m_OnApplicationCreateDelegate(App);
-                return;
             }
         }
 
@@ -377,7 +346,6 @@ namespace ralreVio
             if(this.m_OnApplicationDestroyDelegate != null)
             {
                 this.m_OnApplicationDestroyDelegate(App);
-                return;
             }
         }
 
@@ -386,7 +354,6 @@ namespace ralreVio
             if(this.m_OnApplicationSizeDelegate != null)
             {
                 this.m_OnApplicationSizeDelegate(App);
-                return;
             }
         }
 
@@ -395,7 +362,6 @@ namespace ralreVio
             if(this.m_OnToolBarStateChangedDelegate != null)
             {
                 this.m_OnToolBarStateChangedDelegate(ulID, pBar);
-                return;
             }
         }
 
@@ -408,7 +374,6 @@ namespace ralreVio
             if(this.m_OnDocumentBeginPrintDelegate != null)
             {
                 this.m_OnDocumentBeginPrintDelegate(Doc, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -421,7 +386,6 @@ namespace ralreVio
             if(this.m_OnDocumentEndPrintDelegate != null)
             {
                 this.m_OnDocumentEndPrintDelegate(Doc, wParam, lParam);
-                return;
             }
         }
 
@@ -433,7 +397,6 @@ namespace ralreVio
             if(this.m_OnDocumentBeginPrintPageDelegate != null)
             {
                 this.m_OnDocumentBeginPrintPageDelegate(Doc, wParam, lParam, ref bHandled);
-                return;
             }
         }
 
@@ -442,7 +405,6 @@ namespace ralreVio
             if(this.m_OnDocumentEndPrintPageDelegate != null)
             {
                 this.m_OnDocumentEndPrintPageDelegate(Doc, wParam, lParam);
-                return;
             }
         }
 
@@ -455,7 +417,6 @@ namespace ralreVio
             if(this.m_OnExecuteURIDelegate != null)
             {
                 this.m_OnExecuteURIDelegate(szURI);
-                return;
             }
         }
 
@@ -467,7 +428,6 @@ namespace ralreVio
             if(this.m_OnFieldJavaScriptActionDelegate != null)
             {
                 this.m_OnFieldJavaScriptActionDelegate(Field, szJS, wParam, lParam);
-                return;
             }
         }
 
@@ -481,7 +441,6 @@ namespace ralreVio
             if(this.m_OnPKCS1SignatureDelegate != null)
             {
                 this.m_OnPKCS1SignatureDelegate(ref pParam, ref vSignResult, ref bHandled);
-                return;
             }
         }
 
@@ -490,7 +449,6 @@ namespace ralreVio
             if(this.m_OnBookmarkItemSelectedDelegate != null)
             {
                 this.m_OnBookmarkItemSelectedDelegate(BookmarkItem, szTitle, wParam, lParam);
-                return;
             }
         }
 
@@ -499,7 +457,6 @@ namespace ralreVio
             if(this.m_OnAnnotAddDelegate != null)
             {
                 this.m_OnAnnotAddDelegate(pAnnot, wParam, lParam);
-                return;
             }
         }
 
@@ -508,7 +465,6 @@ namespace ralreVio
             if(this.m_OnAnnotDelDelegate != null)
             {
                 this.m_OnAnnotDelDelegate(pAnnot, wParam, lParam);
-                return;
             }
         }
 
@@ -517,7 +473,6 @@ namespace ralreVio
             if(this.m_OnAnnotFinishedDelegate != null)
             {
                 this.m_OnAnnotFinishedDelegate(pAnnot, wParam, lParam);
-                return;
             }
         }
 
@@ -526,7 +481,6 @@ namespace ralreVio
             if(this.m_OnSnapShotFinishedDelegate != null)
             {
                 this.m_OnSnapShotFinishedDelegate(pView, wParam, lParam);
-                return;
             }
         }
 
@@ -535,7 +489,6 @@ namespace ralreVio
             if(this.m_OnUIStateChangedDelegate != null)
             {
                 this.m_OnUIStateChangedDelegate(ulState);
-                return;
             }
         }
 
@@ -548,7 +501,6 @@ namespace ralreVio
             if(this.m_OnDocumentBeforeSaveDelegate != null)
             {
                 this.m_OnDocumentBeforeSaveDelegate(Doc, ref bHandled);
-                return;
             }
         }
 
@@ -560,7 +512,6 @@ namespace ralreVio
             if(this.m_OnDocumentAfterSaveDelegate != null)
             {
                 this.m_OnDocumentAfterSaveDelegate(Doc);
-                return;
             }
         }
 
