@@ -11,14 +11,14 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("D3A80630-3229-49EB-908C-9A8BED79781A")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPAnnot
     {
     }
 
     [ComImport()]
     [Guid("1A5F6CB4-EE27-40F6-AFB8-6CC569CC947D")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPAnnots
     {
     }
@@ -30,7 +30,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("5CE4C7E1-2E35-48D2-B0AE-54A244CEB44D")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPApplication
     {
         [DispId(1)]
@@ -265,21 +265,21 @@ namespace ralreVio
 
     [ComImport()]
     [Guid("D17BDBAB-BF34-4B89-BB53-1B7FEFD919E2")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPBookmark
     {
     }
 
     [ComImport()]
     [Guid("64DA6ED0-F460-49B8-AD38-3DB1987E9BC4")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPCOMAddins
     {
     }
 
     [ComImport()]
     [Guid("8E84DDDC-BB55-4A51-B19D-F7B61439F108")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPCommandBar
     {
     }
@@ -289,7 +289,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("9AEA00C9-95C1-4AAB-B031-7624FE5A3BD8")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPCommandBarButton
     {
         [DispId(65541)]
@@ -302,7 +302,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("550F4551-C2AE-4C30-88CE-0EE7119C32CE")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPCommandBarComboBox
     {
         [DispId(131077)]
@@ -325,28 +325,28 @@ namespace ralreVio
 
     [ComImport()]
     [Guid("5D24995F-CB9C-4861-960A-32213579FE33")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPCommandBars
     {
     }
 
     [ComImport()]
     [Guid("7D1CDE5A-ADD1-4B28-80FB-8A5F28049A43")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPCosObj
     {
     }
 
     [ComImport()]
     [Guid("CE29F829-9F54-46D0-978A-6F633F6331D6")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPCursors
     {
     }
 
     [ComImport()]
     [Guid("0715B8CE-13B6-499F-8007-8C9C47511899")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPDocument
     {
     }

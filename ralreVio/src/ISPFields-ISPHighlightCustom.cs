@@ -8,13 +8,13 @@ namespace ralreVio
     
     
     /// <summary>
-    /// COM collection of form fields. TypeLibType 4288 combines the dual, dispatchable and
+    /// COM collection of form fields. The TypeLibType flags combine the dual, dispatchable and
     /// nonextensible flags, so calls go through the vtable in declaration order; members must keep
     /// this order or calls reach the wrong slot.
     /// </summary>
     [ComImport()]
     [Guid("EF7F811A-DD4F-42AC-AF4E-521E518FB9DA")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPFields : System.Collections.IEnumerable
     {
         
@@ -51,7 +51,7 @@ namespace ralreVio
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -131,7 +131,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("CECA0CB7-47CB-4E3E-877C-D20AA109BCF6")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPFileAttachment
     {
         
@@ -184,7 +184,7 @@ namespace ralreVio
     
     [ComImport()]
     [Guid("2CF86ADD-844A-44ED-B56C-94EAFF5491AF")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPFileInformation
     {
         
@@ -247,7 +247,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("3213858D-5EE3-464F-AE27-30DCB3B2C4A1")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPFind
     {
         
@@ -336,7 +336,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("A6F0C846-CA13-4818-94B6-A0125AB907D3")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPFreeTextAnnot
     {
         
@@ -417,7 +417,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("F078FBB2-AC54-45B4-80EB-534E6F749A9D")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPFtpClient
     {
         
@@ -441,7 +441,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("6ED21E95-BC92-494D-93CE-73B9E2BE3886")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPHeaderFooter
     {
         
@@ -562,7 +562,7 @@ namespace ralreVio
     /// </summary>
     [ComImport()]
     [Guid("60120357-5660-48A3-B97D-F6FC2F9DA299")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPHighlightCustom
     {
         

@@ -6,11 +6,11 @@ namespace ralreVio
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x10c0 marks this as a dual, dispatchable, nonextensible interface; every member
+    /// The TypeLibType flags make this a dual, dispatchable, nonextensible interface; every member
     /// carries a DispId so late-bound calls and the vtable stay aligned, and the member order must
     /// not change.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("8C52032E-92FF-4CF4-84DF-2BDE8FD8FC5D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("8C52032E-92FF-4CF4-84DF-2BDE8FD8FC5D")]
     public interface ISPOptions
     {
         [DispId(1)]
@@ -64,7 +64,7 @@ namespace ralreVio
         string ConfigPath { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; }
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("4CCBC154-8AF6-41AF-9E55-4D0E41216B00")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("4CCBC154-8AF6-41AF-9E55-4D0E41216B00")]
     public interface ISPPage
     {
         [DispId(1)]
@@ -109,14 +109,14 @@ namespace ralreVio
         ISPCosObj CosObj { [return: MarshalAs(UnmanagedType.Interface)] [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
-    [ComImport, Guid("90A04C07-C09D-4F05-9D50-28D10616330F"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("90A04C07-C09D-4F05-9D50-28D10616330F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPPages : IEnumerable
     {
         /// <summary>
         /// The COM enumerator is the IEnumVARIANT at DISPID_NEWENUM (-4); this marshaler wraps it
         /// so foreach works on the collection, and the hidden flag keeps it out of type browsers.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>
@@ -165,7 +165,7 @@ namespace ralreVio
         int Crop([param: MarshalAs(UnmanagedType.Struct), In] object strPageRange, [In] SPRectangleType BoxType, [In] double llx, [In] double lly, [In] double urx, [In] double ury);
     }
 
-    [ComImport, Guid("D86EB782-806B-4DB8-AF66-BA3B9BC1C430"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("D86EB782-806B-4DB8-AF66-BA3B9BC1C430"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPPane
     {
         [DispId(1)]
@@ -191,14 +191,14 @@ namespace ralreVio
         int Id { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 
-    [ComImport, Guid("58E742B6-C69C-469D-BF10-4529725B1868"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("58E742B6-C69C-469D-BF10-4529725B1868"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPPanes : IEnumerable
     {
         /// <summary>
         /// Same enumerator wiring as the page collection: DISPID -4 with the standard enumerator
         /// marshaler, so foreach over panes reaches the component's IEnumVARIANT.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>
@@ -216,7 +216,7 @@ namespace ralreVio
         ISPPane Add([param: In, MarshalAs(UnmanagedType.BStr)] string Name, [param: In, MarshalAs(UnmanagedType.BStr)] string Caption, [In, MarshalAs(UnmanagedType.BStr)] string AxID, [In] SPPanePosition Pos);
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("AE7E706A-AFA1-4461-9991-475771DA0D46")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("AE7E706A-AFA1-4461-9991-475771DA0D46")]
     public interface ISPPoint
     {
         [DispId(1)]
@@ -226,7 +226,7 @@ namespace ralreVio
         double YPos { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
     }
 
-    [ComImport, Guid("2CE49722-0AC5-4490-A7D3-5D7E7C684BD0"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("2CE49722-0AC5-4490-A7D3-5D7E7C684BD0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPPopupAnnot
     {
         [DispId(1)]
@@ -252,7 +252,7 @@ namespace ralreVio
         void FromUserRect([In] double llx, [In] double lly, [In] double urx, [In] double ury);
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("3CF16C74-0052-40FF-A5A6-FCEA556716BB")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("3CF16C74-0052-40FF-A5A6-FCEA556716BB")]
     public interface ISPRect
     {
         [DispId(1)]
@@ -278,14 +278,14 @@ namespace ralreVio
         double Height();
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("C2DF5F9D-DF45-45B9-8731-585AFD722FE0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("C2DF5F9D-DF45-45B9-8731-585AFD722FE0")]
     public interface ISPRevisions
     {
         [DispId(1)]
         int Count { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
-    [ComImport, Guid("70065E05-A082-4B06-9647-491B59A61C3C"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("70065E05-A082-4B06-9647-491B59A61C3C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISPSelection
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,13 +4,13 @@ namespace ralreVio
 {
 
     /// <summary>
-    /// TypeLibType 4288 is the combined flag value from the type library. Because ComImport
+    /// The TypeLibType flags are those of the type library. Because ComImport
     /// interfaces are matched to the native vtable by declaration order, members here must not be
     /// reordered, inserted or removed, or calls will land on the wrong native method.
     /// </summary>
     [System.Runtime.InteropServices.Guid("061753C9-E3BF-4A4E-87CB-9003B0C7CD46")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPSignature
     {
 
@@ -271,7 +271,7 @@ namespace ralreVio
 
     [System.Runtime.InteropServices.Guid("C37F5553-90BA-4A26-B0C5-A006E381EFE5")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPSquareAnnot
     {
 
@@ -328,7 +328,7 @@ namespace ralreVio
 
     [System.Runtime.InteropServices.Guid("E57AA17A-68FF-448B-BAFE-340E8022E0F7")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPSystemInfo
     {
 
@@ -347,7 +347,7 @@ namespace ralreVio
 
     [System.Runtime.InteropServices.Guid("7D033671-93F0-4297-8E43-FE8105215A2A")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPTabCommandBar
     {
 
@@ -385,7 +385,7 @@ namespace ralreVio
 
     [System.Runtime.InteropServices.Guid("32BA07EF-3181-4E73-9BB1-42A7921C2B26")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPTextAnnot
     {
 
@@ -437,7 +437,7 @@ namespace ralreVio
 
     [System.Runtime.InteropServices.Guid("4832E3C9-D7A8-4329-B22D-6F8F7BACBA96")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPTimeStamp
     {
 
@@ -491,7 +491,7 @@ namespace ralreVio
 
     [System.Runtime.InteropServices.Guid("D4926783-AD2F-4BE1-A8B9-913B4025BC8C")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPTool
     {
 
@@ -523,7 +523,7 @@ namespace ralreVio
     /// </summary>
     [System.Runtime.InteropServices.Guid("FFBB9F91-1DE5-4B92-99E5-DA1E0466B717")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISPTools : System.Collections.IEnumerable
     {
 
@@ -534,7 +534,7 @@ namespace ralreVio
         /// COM slot instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();

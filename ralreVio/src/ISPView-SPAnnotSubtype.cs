@@ -10,7 +10,7 @@ namespace ralreVio
     /// library, since calls are dispatched by those ids rather than by name.
     /// </summary>
     [Guid("89C6CC99-7D2F-42E1-8055-69658B4E637D")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISPView
     {
@@ -210,7 +210,7 @@ namespace ralreVio
     }
 
     [Guid("D040DFDA-2827-4C49-A93E-E5645D3B7CB3")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISPViews : IEnumerable
     {
@@ -219,7 +219,7 @@ namespace ralreVio
         /// enumerator so foreach works over the views. The marshaler reference names the .NET 4
         /// CustomMarshalers assembly, so it must stay in step with the runtime version.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4)]
         new IEnumerator GetEnumerator();
         /// <summary>
         /// Views are read by integer index only; the interface offers no lookup by name.
@@ -251,10 +251,10 @@ namespace ralreVio
     }
 
     /// <summary>
-    /// TypeLibType 0x10c0 equals 4288, the same flags used on the view interfaces.
+    /// Carries the same TypeLibType flags as the view interfaces.
     /// </summary>
     [Guid("D075AA08-D731-4EB7-86BD-32BC81CC2A5F")]
-    [TypeLibType((short) 0x10c0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISPWatermark
     {
@@ -315,7 +315,7 @@ namespace ralreVio
         int Execute([In] int lPageIndex, [In] double x, [In] double y);
     }
 
-    [TypeLibType((short) 0x10c0), Guid("4E755FB3-26DE-4B36-9907-108574558214"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("4E755FB3-26DE-4B36-9907-108574558214"), ComImport]
     public interface ISPWindow
     {
         [DispId(1)]

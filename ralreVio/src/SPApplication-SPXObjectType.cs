@@ -20,7 +20,7 @@ namespace ralreVio {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ralreVio._ISPApplicationEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("7017318C-BC50-4DAF-9E4A-10AC8364C315")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class SPApplicationClass : ISPApplication, SPApplication, _ISPApplicationEvents_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -388,7 +388,7 @@ namespace ralreVio {
     /// and cannot be renumbered.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("A5945DED-1D7C-4E17-9968-AA3F1BBA3583")]
     public class SPCommandBarButtonClass : ISPCommandBarButton, SPCommandBarButton {
@@ -409,7 +409,7 @@ namespace ralreVio {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("B96FBDFF-63F8-4FA3-91E8-3F83576EDDF2")]
     public class SPCommandBarComboBoxClass : ISPCommandBarComboBox, SPCommandBarComboBox {
@@ -495,7 +495,7 @@ namespace ralreVio {
     /// OnDisconnection last; calls made to the application after disconnection are not valid.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("DE580F76-94FB-437A-829B-B76858396FB5")]
     public class SPExtensibilityClass : ISPExtensibility, SPExtensibility {
@@ -676,7 +676,7 @@ namespace ralreVio {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("0C90FDAB-4EBF-4E00-8EF5-45611942EFE5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SPOptionExtensibilityClass : ISPOptionExtensibility, SPOptionExtensibility {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
